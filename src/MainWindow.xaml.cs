@@ -36,14 +36,14 @@ namespace HelpMateTools {
 
         private void button11_Click(object sender, RoutedEventArgs e) {
             try {
-                Process.Start("https://mail.google.com/\u200E");
+                Process.Start("https://mail.google.com/");
             } catch {
             }
         }
 
         private void button12_Click(object sender, RoutedEventArgs e) {
             try {
-                Process.Start("https://mail.yahoo.com/\u200E");
+                Process.Start("https://mail.yahoo.com/");
             } catch {
             }
         }
@@ -154,7 +154,7 @@ namespace HelpMateTools {
 
         private void button18_Click(object sender, RoutedEventArgs e) {
             try {
-                Process.Start("http://plus.google.com/\u200E");
+                Process.Start("http://plus.google.com/");
             } catch {
             }
         }
