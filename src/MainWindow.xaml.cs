@@ -114,8 +114,8 @@ namespace HelpMateTools {
         private void button2_Click_1(object sender, RoutedEventArgs e) {
             try {
                 // Passing a folder path to the shell opens it in Explorer.
-                string slash = Environment.GetFolderPath(Environment.SpecialFolder.Personal);
-                Process.Start(slash);
+                string folder = Environment.GetFolderPath(Environment.SpecialFolder.Personal);
+                Process.Start(folder);
             } catch {
             }
         }
@@ -131,16 +131,16 @@ namespace HelpMateTools {
 
         private void button4_Click(object sender, RoutedEventArgs e) {
             try {
-                string slash = Environment.GetFolderPath(Environment.SpecialFolder.MyMusic);
-                Process.Start(slash);
+                string folder = Environment.GetFolderPath(Environment.SpecialFolder.MyMusic);
+                Process.Start(folder);
             } catch {
             }
         }
 
         private void button5_Click(object sender, RoutedEventArgs e) {
             try {
-                string slash = Environment.GetFolderPath(Environment.SpecialFolder.MyPictures);
-                Process.Start(slash);
+                string folder = Environment.GetFolderPath(Environment.SpecialFolder.MyPictures);
+                Process.Start(folder);
             } catch {
             }
         }
