@@ -210,7 +210,6 @@ namespace HelpMateTools {
 
         private void label10_MouseDoubleClick(object sender, MouseButtonEventArgs e) {
             try {
-                var g = Path.GetPathRoot(Environment.SystemDirectory);
                 string cmdString = "wf.msc";
                 // UseShellExecute is false here so that the redirect and window settings below
                 // apply to the cmd.exe process.
@@ -223,7 +222,7 @@ namespace HelpMateTools {
                 // Of the two CreateNoWindow assignments, this later one, true, is the one in
                 // effect.
                 procStartInfo.CreateNoWindow = true;
-                System.Diagnostics.Process process = System.Diagnostics.Process.Start(procStartInfo);
+                Process.Start(procStartInfo);
             } catch {
             }
 
@@ -231,7 +230,6 @@ namespace HelpMateTools {
 
         private void label11_MouseDoubleClick(object sender, MouseButtonEventArgs e) {
             try {
-                var g = Path.GetPathRoot(Environment.SystemDirectory);
                 string cmdString = "control nusrmgr.cpl";
                 ProcessStartInfo procStartInfo = new ProcessStartInfo("cmd.exe");
                 // With "/c " cmd runs the command and then exits.
@@ -242,7 +240,7 @@ namespace HelpMateTools {
                 procStartInfo.RedirectStandardError = true;
                 // As above, the later CreateNoWindow value, true, applies.
                 procStartInfo.CreateNoWindow = true;
-                System.Diagnostics.Process process = System.Diagnostics.Process.Start(procStartInfo);
+                Process.Start(procStartInfo);
             } catch {
             }
         }
