@@ -201,9 +201,9 @@ namespace HelpMateTools {
                 // The full System32 path avoids a PATH lookup. The "runas" verb asks for elevation
                 // and takes effect only with shell execution; declining the prompt throws, and the
                 // catch absorbs it.
-                var proc = new ProcessStartInfo(Path.Combine(Environment.SystemDirectory, "dfrgui.exe"));
-                proc.Verb = "runas";
-                Process.Start(proc);
+                var procStartInfo = new ProcessStartInfo(Path.Combine(Environment.SystemDirectory, "dfrgui.exe"));
+                procStartInfo.Verb = "runas";
+                Process.Start(procStartInfo);
             } catch {
             }
         }
