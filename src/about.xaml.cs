@@ -20,11 +20,10 @@ namespace HelpMateTools
         /// </summary>
         private void Window_Loaded(object sender, RoutedEventArgs e)
         {
-            Paragraph p2 = new Paragraph();
-            p2.Inlines.Add(new Run
+            Paragraph paragraph = new Paragraph();
+            paragraph.Inlines.Add(new Run
                 ("Northwind Labs is a Software(Product) based company. Company uses various development technology to build up a quality window softwares as well as web applications."));
-            FlowDocument fd = new FlowDocument(p2);
-            r1.Document = fd;
+            r1.Document = new FlowDocument(paragraph);
         }
     }
 }
